@@ -52,12 +52,10 @@ namespace rastgele_ad_soyad.Siniflar
                     sayi = rastgeleSayi.Next(0, Sayi.ErkekSayisi);
                     break;
                 case "Kadın":
-                    // Next(min, max) throws ArgumentOutOfRangeException when min is greater than
-                    // max.
-                    sayi = rastgeleSayi.Next(Sayi.ErkekSayisi + 1, Sayi.KadinSayisi);
+                    sayi = rastgeleSayi.Next(Sayi.ErkekSayisi, Sayi.ErkekSayisi + Sayi.KadinSayisi);
                     break;
                 default:
-                    sayi = rastgeleSayi.Next(Sayi.KadinSayisi + 1, Sayi.UnisexSayisi);
+                    sayi = rastgeleSayi.Next(Sayi.ErkekSayisi + Sayi.KadinSayisi, Sayi.ErkekSayisi + Sayi.KadinSayisi + Sayi.UnisexSayisi);
                     break;
             }
             return sayi;
