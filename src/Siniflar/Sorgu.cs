@@ -24,14 +24,12 @@ namespace rastgele_ad_soyad.Siniflar
         {
             // The connection is left open here, and the caller closes it.
             _baglanti.Ac();
-            int sayi;
             using (var komut = new OleDbCommand(sorgu, _baglanti.Veritabani))
             {
                 // The cast requires the scalar to be a boxed int, and any other type throws
                 // InvalidCastException.
-                sayi = (int) komut.ExecuteScalar();
+                return (int) komut.ExecuteScalar();
             }
-            return sayi;
         }
     }
 }
